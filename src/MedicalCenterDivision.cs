@@ -1,0 +1,31 @@
+using System;
+
+namespace BMS.VistaIntegration.Data
+{
+	/// <summary>
+	/// A medical center division, named by a ScheduledAdmission. A lookup concept that holds only an identifier and a name.
+	/// </summary>
+	[Serializable]
+	public class MedicalCenterDivision : IConcept
+	{
+		private string ien;
+		private string name;
+
+		public string IEN
+		{
+			get { return ien; }
+			set { ien = value; }
+		}
+
+		public string Name
+		{
+			get { return name; }
+			set { name = value; }
+		}
+
+		public override string ToString()
+		{
+			return "MedicalCenterDivision:" + Name;
+		}
+	}
+}
