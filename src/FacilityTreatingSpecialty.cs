@@ -3,7 +3,7 @@ using System;
 namespace BMS.VistaIntegration.Data
 {
 	/// <summary>
-	/// A treating specialty, named by a Patient and a ScheduledAdmission. A lookup concept that holds only an identifier and a name.
+	/// A treating specialty, referenced by a Patient and a ScheduledAdmission. A lookup concept that holds only an identifier and a name.
 	/// </summary>
 	[Serializable]
 	public class FacilityTreatingSpecialty : IConcept

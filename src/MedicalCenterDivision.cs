@@ -3,7 +3,7 @@ using System;
 namespace BMS.VistaIntegration.Data
 {
 	/// <summary>
-	/// A medical center division, named by a ScheduledAdmission. A lookup concept that holds only an identifier and a name.
+	/// A medical center division, referenced by a ScheduledAdmission. A lookup concept that holds only an identifier and a name.
 	/// </summary>
 	[Serializable]
 	public class MedicalCenterDivision : IConcept

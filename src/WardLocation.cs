@@ -3,7 +3,7 @@ using System;
 namespace BMS.VistaIntegration.Data
 {
 	/// <summary>
-	/// A ward, named by a ScheduledAdmission and a HospitalLocation. A lookup concept that holds only an identifier and a name.
+	/// A ward, referenced by a ScheduledAdmission and a HospitalLocation. A lookup concept that holds only an identifier and a name.
 	/// </summary>
 	[Serializable]
 	public class WardLocation : IConcept
