@@ -8,7 +8,7 @@ using Xunit;
 namespace BMS.VistaIntegration.Data.Tests
 {
 	/// <summary>
-	/// One test a job of the data library: binary round trips, the shared interfaces and the descriptions.
+	/// Tests of the data library: binary round trips, the shared interfaces and the descriptions.
 	/// </summary>
 	public class DataTests
 	{
